@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only acceleration value.
+/// </summary>
+internal interface IAccelerationValue
+{
+	float acceleration { get; }
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Current camera rotation.
+/// </summary>
+internal interface ICameraOrientation
+{
+	Quaternion GetCameraOrientation();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Supplies a DataSource2.
+/// </summary>
+internal interface IDataProvider
+{
+	DataSource2 GetData();
+}

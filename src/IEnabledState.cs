@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only enabled flag.
+/// </summary>
+internal interface IEnabledState
+{
+	bool isEnabled { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Turns all functional parts on or off together.
+/// </summary>
+internal interface IFunctionalToggle
+{
+	void SetFunctionalsEnabled(bool enabled);
+}

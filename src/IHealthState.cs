@@ -1,0 +1,9 @@
+/// <summary>
+/// Maximum health, alive flag and invincible flag.
+/// </summary>
+internal interface IHealthState
+{
+	int GetMaxHealth();
+	bool IsAlive();
+	bool IsInvincible();
+}

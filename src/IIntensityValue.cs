@@ -1,0 +1,8 @@
+/// <summary>
+/// Intensity value.
+/// </summary>
+internal interface IIntensityValue
+{
+	float GetIntensity();
+	void SetIntensity(float intensity);
+}

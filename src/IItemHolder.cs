@@ -1,0 +1,7 @@
+/// <summary>
+/// Descriptor of the held item.
+/// </summary>
+internal interface IItemHolder
+{
+	ItemDescriptor itemDescriptor { get; }
+}

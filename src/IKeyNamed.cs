@@ -1,0 +1,7 @@
+/// <summary>
+/// Name of the bound key.
+/// </summary>
+internal interface IKeyNamed
+{
+	string GetKeyName();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Layer index of a view.
+/// </summary>
+internal interface ILayerIndexed
+{
+	int GetLayerIndex();
+	void SetLayerIndex(int index);
+}

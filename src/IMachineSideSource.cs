@@ -1,0 +1,11 @@
+/// <summary>
+/// Readable and writable through the same property.
+/// </summary>
+internal interface IMachineSideSource
+{
+    MachineSide machineSide
+    {
+        get;
+        set;
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Two materials, for example for switching between states.
+/// </summary>
+internal interface IMaterialPair
+{
+	Material GetPrimaryMaterial();
+	Material GetSecondaryMaterial();
+}

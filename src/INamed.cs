@@ -1,0 +1,7 @@
+/// <summary>
+/// Name shown to the user.
+/// </summary>
+internal interface INamed
+{
+	string GetDisplayName();
+}

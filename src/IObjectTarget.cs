@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Sets the GameObject to aim at.
+/// </summary>
+internal interface IObjectTarget
+{
+	void SetTargetObject(GameObject target);
+}

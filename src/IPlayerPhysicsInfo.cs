@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// Rigidbody and player id of a player.
+/// </summary>
+internal interface IPlayerPhysicsInfo
+{
+	Rigidbody GetRigidbody();
+	int GetPlayerId();
+}

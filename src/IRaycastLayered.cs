@@ -1,0 +1,7 @@
+/// <summary>
+/// Layer used for raycasts.
+/// </summary>
+internal interface IRaycastLayered
+{
+	int raycastLayer { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only recoil amount.
+/// </summary>
+internal interface IRecoilValue
+{
+	float GetRecoil();
+}

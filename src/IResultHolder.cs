@@ -1,0 +1,7 @@
+/// <summary>
+/// Gives access to the handle of a pending result.
+/// </summary>
+internal interface IResultHolder
+{
+	ResultHandle GetResultHandle();
+}

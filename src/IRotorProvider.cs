@@ -1,0 +1,10 @@
+/// <summary>
+/// Get-only through this interface, so callers cannot replace the rotor graphics.
+/// </summary>
+internal interface IRotorProvider
+{
+    Simulation.Hardware.Movement.Rotors.RotorGraphics rotorGraphics
+    {
+        get;
+    }
+}

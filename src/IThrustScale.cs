@@ -1,0 +1,7 @@
+/// <summary>
+/// Multiplier applied to hover thrust.
+/// </summary>
+internal interface IThrustScale
+{
+	float GetThrustScale();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Refreshes the state it holds.
+/// </summary>
+internal interface IUpdatable
+{
+	void Refresh();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only weight.
+/// </summary>
+internal interface IWeightValue
+{
+	float GetWeight();
+}

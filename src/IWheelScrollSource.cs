@@ -1,0 +1,10 @@
+/// <summary>
+/// Get-only scale; nothing here bounds its sign or size.
+/// </summary>
+internal interface IWheelScrollSource
+{
+    float wheelScrollScale
+    {
+        get;
+    }
+}

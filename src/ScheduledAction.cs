@@ -1,0 +1,28 @@
+internal abstract class ScheduledAction : AnswerableServiceRequest
+{
+    public ScheduledAction(string name, string label, int id) : base(name, label, id)
+    {
+    }
+
+    protected override short GetPriority()
+    {
+        return 9;
+    }
+
+    protected override byte GetCategory()
+    {
+        return 0;
+    }
+
+    public override void Execute()
+    {
+        // Each call registers a new handler wrapping this action; repeated calls register again.
+        Runtime2.GetInstance().RegisterHandler(new ActionHandler(this));
+    }
+
+    protected void Release()
+    {
+        // No handler is passed, so the runtime decides which one is removed.
+        Runtime2.GetInstance().UnregisterHandler();
+    }
+}
