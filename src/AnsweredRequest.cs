@@ -19,11 +19,11 @@ abstract class AnsweredRequest<TResponse> : RequestBase
             responseDTO = ParseResponse(response);
             // Inside the try, so if this throws, the request counts as failed and the callback is
             // skipped.
-            OnRequestSucceeded();
+            NotifySuccess();
         }
         catch (Exception e)
         {
-            OnRequestFailed(e);
+            NotifyFailure(e);
 
             return;
         }
@@ -40,12 +40,12 @@ abstract class AnsweredRequest<TResponse> : RequestBase
     public IServiceAnswer<TResponse> GetAnswer()
     {
         // Null when the stored answer has another type, so no callback runs.
-        return GetServiceAnswer() as IServiceAnswer<TResponse>;
+        return GetAnswerObject() as IServiceAnswer<TResponse>;
     }
     
     public IServiceRequest SetAnswer(IServiceAnswer<TResponse> answer)
     {
-        SetServiceAnswer(answer);
+        SetAnswerObject(answer);
 
         return this;
     }

@@ -23,8 +23,8 @@ internal sealed class ColouredChatName : ComponentSetup
         StringBuilder builder = new StringBuilder();
         // The default ChatColour value is written before the text, so the colour applies from the
         // first character.
-        builder.Append(ChatColours.amxf(default(ChatColours.ChatColour)));
-        builder.Append(nsu());
+        builder.Append(ChatColours.GetColourTag(default(ChatColours.ChatColour)));
+        builder.Append(GetText());
         return builder.ToString();
     }
 }
