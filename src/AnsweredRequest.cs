@@ -28,7 +28,7 @@ abstract class AnsweredRequest<TResponse> : RequestBase
             return;
         }
 
-        // Outside the try, so a throwing callback propagates rather than reaching OnRequestFailed.
+        // Outside the try, so a throwing callback propagates rather than reaching NotifyFailure.
         if (GetAnswer() != null && GetAnswer().succeed != null)
             GetAnswer().succeed(responseDTO);
     }
