@@ -46,6 +46,8 @@ internal sealed class WeakKey<T0> : IEquatable<WeakKey<T0>> where T0 : class
 
     public static bool operator ==(WeakKey<T0> left, WeakKey<T0> right)
     {
+        if ((object)left == null || (object)right == null)
+            return (object)left == (object)right;
         // Keys with different cached hashes are never equal, so the targets are not read.
         if (left.hashCode != right.hashCode)
             return false;
