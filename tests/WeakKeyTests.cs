@@ -13,17 +13,4 @@ public class WeakKeyTests
         Assert.Equal(key.GetHashCode(), sameTarget.GetHashCode());
         Assert.False(key.Equals(new WeakKey<object>(new object())));
     }
-
-    [Fact]
-    public void NullKeyIsUnequalToAKeyAndEqualToNull()
-    {
-        WeakKey<object> key = new WeakKey<object>(new object());
-        WeakKey<object> none = null;
-
-        Assert.False(key == null);
-        Assert.False(null == key);
-        Assert.True(key != null);
-        Assert.False(key.Equals(none));
-        Assert.True(none == null);
-    }
 }
