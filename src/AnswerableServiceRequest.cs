@@ -14,29 +14,29 @@ internal abstract class AnswerableServiceRequest : RequestBase, IAnswerOnComplet
 		return this.GetAnswerObject() as IServiceAnswer;
 	}
 
-	public IServiceRequest SetAnswer(IServiceAnswer a)
+	public IServiceRequest SetAnswer(IServiceAnswer answer)
 	{
-		this.SetAnswerObject(a);
+		this.SetAnswerObject(answer);
 		return this;
 	}
 
-	protected virtual void OnResponse(OperationResponse a)
+	protected virtual void OnResponse(OperationResponse response)
 	{
 	}
 
-	protected override void HandleResponse(OperationResponse a)
+	protected override void HandleResponse(OperationResponse response)
 	{
 		try
 		{
-			this.OnResponse(a);
+			this.OnResponse(response);
 			this.NotifySuccess();
 		}
-		catch (Exception message)
+		catch (Exception exception)
 		{
 			// Any exception from OnResponse or NotifySuccess is treated as corrupted data.
 			this.errorData.reasonID = ConnectionFailureReason.STR_REASON_CODE_DATA_CORRUPTED;
-			this.errorData.SetAlternativeBehaviour(new Action(Application.Quit), StringTableBase<StringTable>.Instance.GetString(LocalizationKeys.GetKey(1049931019)));
-			this.NotifyFailure(message);
+			this.errorData.SetAlternativeBehaviour(Application.Quit, StringTableBase<StringTable>.Instance.GetString(LocalizationKeys.GetKey(1049931019)));
+			this.NotifyFailure(exception);
 			return;
 		}
 		// Runs outside the try and after NotifySuccess, so an exception thrown by the success
