@@ -4,7 +4,7 @@ using Svelto.ServiceLayer;
 abstract class AnsweredRequest<TResponse> : RequestBase
                                 , IAnswerOnComplete<TResponse>
 {
-    public AnsweredRequest(string intent, string token, int new_playerid):base(intent, token, new_playerid)
+    public AnsweredRequest(string serviceName, string groupID, int userID):base(serviceName, groupID, userID)
     {
     }
     

@@ -1,6 +1,6 @@
 internal abstract class ScheduledAction : AnswerableServiceRequest
 {
-    public ScheduledAction(string name, string label, int id) : base(name, label, id)
+    public ScheduledAction(string serviceName, string groupID, int userID) : base(serviceName, groupID, userID)
     {
     }
 
