@@ -1,13 +1,13 @@
 using System;
 
-internal sealed class WeakKey<T0> : IEquatable<WeakKey<T0>> where T0 : class
+internal sealed class WeakKey<T> : IEquatable<WeakKey<T>> where T : class
 {
     private int hashCode;
     private WeakReference reference;
 
-    public WeakKey(T0 target)
+    public WeakKey(T target)
     {
-        reference = new WeakReference((object)target);
+        reference = new WeakReference(target);
         // Cached at construction so the hash stays stable after the target is collected.
         hashCode = target.GetHashCode();
     }
@@ -17,19 +17,19 @@ internal sealed class WeakKey<T0> : IEquatable<WeakKey<T0>> where T0 : class
         return reference.IsAlive;
     }
 
-    public T0 GetTarget()
+    public T GetTarget()
     {
-        return (T0)reference.Target;
+        return (T)reference.Target;
     }
 
     public override bool Equals(object obj)
     {
-        if (!(obj is WeakKey<T0>))
+        if (!(obj is WeakKey<T>))
             return false;
-        return this.Equals((WeakKey<T0>)obj);
+        return this.Equals((WeakKey<T>)obj);
     }
 
-    public bool Equals(WeakKey<T0> other)
+    public bool Equals(WeakKey<T> other)
     {
         return this == other;
     }
@@ -39,24 +39,24 @@ internal sealed class WeakKey<T0> : IEquatable<WeakKey<T0>> where T0 : class
         return hashCode;
     }
 
-    public static bool operator !=(WeakKey<T0> left, WeakKey<T0> right)
+    public static bool operator !=(WeakKey<T> left, WeakKey<T> right)
     {
         return !(left == right);
     }
 
-    public static bool operator ==(WeakKey<T0> left, WeakKey<T0> right)
+    public static bool operator ==(WeakKey<T> left, WeakKey<T> right)
     {
         if ((object)left == null || (object)right == null)
             return (object)left == (object)right;
         // Keys with different cached hashes are never equal, so the targets are not read.
         if (left.hashCode != right.hashCode)
             return false;
-        var tA = (T0)left.reference.Target;
-        var tB = (T0)right.reference.Target;
+        object leftTarget = left.reference.Target;
+        object rightTarget = right.reference.Target;
         // A collected target makes the key unequal to every key, itself included, so a dictionary
         // entry keyed on it can no longer be found by lookup.
-        if ((object)tA == null || (object)tB == null)
+        if (leftTarget == null || rightTarget == null)
             return false;
-        return (object)tA == (object)tB;
+        return leftTarget == rightTarget;
     }
 }
