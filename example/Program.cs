@@ -114,9 +114,9 @@ internal static class Program
         ScoreAction action = new ScoreAction();
         action.SetAnswer(new Answer { succeed = () => Console.WriteLine("  succeed") });
         action.Execute();
-        Runtime2.GetInstance().OnOperationResponse(Response(130));
+        Runtime.GetInstance().OnOperationResponse(Response(130));
         action.Stop();
-        Runtime2.GetInstance().OnOperationResponse(Response(140));
+        Runtime.GetInstance().OnOperationResponse(Response(140));
         Console.WriteLine("  (nothing reached the action after Release)");
     }
 }

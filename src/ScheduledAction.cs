@@ -17,12 +17,12 @@ internal abstract class ScheduledAction : AnswerableServiceRequest
     public override void Execute()
     {
         // Each call registers a new handler wrapping this action; repeated calls register again.
-        Runtime2.GetInstance().RegisterHandler(new ActionHandler(this));
+        Runtime.GetInstance().RegisterHandler(new ActionHandler(this));
     }
 
     protected void Release()
     {
         // No handler is passed, so the runtime decides which one is removed.
-        Runtime2.GetInstance().UnregisterHandler();
+        Runtime.GetInstance().UnregisterHandler();
     }
 }

@@ -137,9 +137,9 @@ public class RequestTests
         action.SetAnswer(new Answer { succeed = () => answers++ });
 
         action.Execute();
-        Runtime2.GetInstance().OnOperationResponse(Response(1));
+        Runtime.GetInstance().OnOperationResponse(Response(1));
         action.Stop();
-        Runtime2.GetInstance().OnOperationResponse(Response(2));
+        Runtime.GetInstance().OnOperationResponse(Response(2));
 
         Assert.Equal(1, responses);
         Assert.Equal(1, answers);

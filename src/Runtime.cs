@@ -4,13 +4,13 @@ using ExitGames.Client.Photon;
 /// <summary>
 /// Keeps the handlers registered with it and hands each response from the server to them.
 /// </summary>
-internal sealed class Runtime2
+internal sealed class Runtime
 {
-	private static readonly Runtime2 instance = new Runtime2();
+	private static readonly Runtime instance = new Runtime();
 
 	private readonly List<ActionHandler> handlers = new List<ActionHandler>();
 
-	public static Runtime2 GetInstance()
+	public static Runtime GetInstance()
 	{
 		return instance;
 	}
