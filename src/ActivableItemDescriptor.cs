@@ -1,5 +1,3 @@
-using UnityEngine;
-
 internal sealed class ActivableItemDescriptor : ItemDescriptor
 {
     public ActivableItemDescriptor(ItemCategory category, ItemSize size)

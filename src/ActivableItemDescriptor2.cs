@@ -1,5 +1,3 @@
-using UnityEngine;
-
 internal sealed class ActivableItemDescriptor2 : ItemDescriptor
 {
     public ActivableItemDescriptor2(ItemCategory category, ItemSize size) : base(category, size) { }

@@ -1,5 +1,3 @@
-using Robocraft.GUI;
-
 /// <summary>
 /// Generic GUI view that holds a ComponentResult model and handles messages.
 /// </summary>
